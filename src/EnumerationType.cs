@@ -1,0 +1,7 @@
+/// <summary>
+/// Kind of an entry: a card's data or its style.
+/// </summary>
+public enum EnumerationType {
+	Data,
+	Style
+}

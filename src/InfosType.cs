@@ -1,0 +1,7 @@
+/// <summary>
+/// Value type of an entry.
+/// </summary>
+public enum InfosType {
+	String,
+	Color
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Menu an entry is shown in.
+/// </summary>
+public enum MenuType {
+	Main
+}

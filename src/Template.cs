@@ -1,0 +1,6 @@
+/// <summary>
+/// Template an entry is tied to.
+/// </summary>
+public enum Template {
+	Albatre
+}
